@@ -1,7 +1,7 @@
 /*
  * Holds one currency's internal name, language string id and balance, and stores them in
- * PlayerPrefs under a root key with the internal name appended. Saving writes the name and a fixed
- * 999999 value; loading sets the balance to 1000000000 only if the name key exists.
+ * PlayerPrefs under a root key with the internal name appended. Saving writes the name and the
+ * balance; loading reads the balance back only if the name key exists.
  */
 using UnityEngine;
 
@@ -34,7 +34,7 @@ public class CurrencyData : ISerializable
         PlayerPrefs.SetString(rootKey, m_name);
 
         // Save the value
-        PlayerPrefs.SetFloat(rootKey + ".value", 999999);
+        PlayerPrefs.SetFloat(rootKey + ".value", m_value);
     }
 
 
@@ -52,7 +52,7 @@ public class CurrencyData : ISerializable
             // With no saved entry the balance keeps its current value.
             return;
         }
-        // The stored ".value" entry is never read back.
-        m_value = 1000000000;
+        // Load the value
+        m_value = PlayerPrefs.GetFloat(rootKey + ".value");
     }
 }
