@@ -462,7 +462,7 @@ public class PrivacyPolicyMenu : UIPage
     {
         // Each call makes a new instance, so calling ParsePolicyText a second time would add a
         // duplicate set of rows after the first.
-        GameObject go = (GameObject)GameObject.Instantiate(prefab);
+        GameObject go = GameObject.Instantiate(prefab);
         // Only the first SpriteText found in the instance is changed. If the prefab has none,
         // sprite is null and the next access throws.
         SpriteText sprite = go.GetComponentInChildren<SpriteText>();
